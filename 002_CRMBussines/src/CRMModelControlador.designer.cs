@@ -7,7 +7,807 @@ namespace CRMBussines
 	using System.Linq.Expressions;
 	using System.ComponentModel;
 	using System;
+	using System.Reflection;
 
+	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="CRM_ZENREVIO")]
+	public partial class CRMModelControladorDataContext : System.Data.Linq.DataContext
+	{
+		
+		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
+		
+    #region Definiciones de métodos de extensibilidad
+    partial void OnCreated();
+    #endregion
+		
+		public CRMModelControladorDataContext(string connection) : 
+				base(connection, mappingSource)
+		{
+			OnCreated();
+		}
+		
+		public System.Data.Linq.Table<Regione> Regiones
+		{
+			get
+			{
+				return this.GetTable<Regione>();
+			}
+		}
+		
+		public System.Data.Linq.Table<DetalleRegione> DetalleRegiones
+		{
+			get
+			{
+				return this.GetTable<DetalleRegione>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Empleado> Empleados
+		{
+			get
+			{
+				return this.GetTable<Empleado>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Tamano> Tamanos
+		{
+			get
+			{
+				return this.GetTable<Tamano>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Prospecto> Prospectos
+		{
+			get
+			{
+				return this.GetTable<Prospecto>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Contacto> Contactos
+		{
+			get
+			{
+				return this.GetTable<Contacto>();
+			}
+		}
+		
+		public System.Data.Linq.Table<EstadoPai> EstadoPais
+		{
+			get
+			{
+				return this.GetTable<EstadoPai>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Vendedore> Vendedores
+		{
+			get
+			{
+				return this.GetTable<Vendedore>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Sectore> Sectores
+		{
+			get
+			{
+				return this.GetTable<Sectore>();
+			}
+		}
+		
+		public System.Data.Linq.Table<SubSectore> SubSectores
+		{
+			get
+			{
+				return this.GetTable<SubSectore>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Oficina> Oficinas
+		{
+			get
+			{
+				return this.GetTable<Oficina>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Zona> Zonas
+		{
+			get
+			{
+				return this.GetTable<Zona>();
+			}
+		}
+		
+		public System.Data.Linq.Table<DetalleZona> DetalleZonas
+		{
+			get
+			{
+				return this.GetTable<DetalleZona>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Servicio> Servicios
+		{
+			get
+			{
+				return this.GetTable<Servicio>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Puesto> Puestos
+		{
+			get
+			{
+				return this.GetTable<Puesto>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Usuario> Usuarios
+		{
+			get
+			{
+				return this.GetTable<Usuario>();
+			}
+		}
+		
+		public System.Data.Linq.Table<CiudadPai> CiudadPais
+		{
+			get
+			{
+				return this.GetTable<CiudadPai>();
+			}
+		}
+		
+		public System.Data.Linq.Table<MunicipioPai> MunicipioPais
+		{
+			get
+			{
+				return this.GetTable<MunicipioPai>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Cliente> Clientes
+		{
+			get
+			{
+				return this.GetTable<Cliente>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Ubicacione> Ubicaciones
+		{
+			get
+			{
+				return this.GetTable<Ubicacione>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Fiscale> Fiscales
+		{
+			get
+			{
+				return this.GetTable<Fiscale>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Departamento> Departamentos
+		{
+			get
+			{
+				return this.GetTable<Departamento>();
+			}
+		}
+		
+		public System.Data.Linq.Table<Agenda> Agendas
+		{
+			get
+			{
+				return this.GetTable<Agenda>();
+			}
+		}
+		
+		public System.Data.Linq.Table<HistoriaAgenda> HistoriaAgendas
+		{
+			get
+			{
+				return this.GetTable<HistoriaAgenda>();
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.InsertaClienteReclutamiento")]
+		public int InsertaClienteReclutamiento([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string nombreComercial, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string rfc, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string giro, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string calle, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string colonia, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string municipio, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string estado, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string telefono, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string fax, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string contacto, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string puesto, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string email, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string clientesId, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string cp)
+		{
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), nombreComercial, rfc, giro, calle, colonia, municipio, estado, telefono, fax, contacto, puesto, email, clientesId, cp);
+			return ((int)(result.ReturnValue));
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CiudadPais")]
+	public class CiudadPai : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _CiudadPaisId;
+		
+		private string _Nombre;
+		
+		private EntitySet<DetalleZona> _DetalleZonas;
+		
+		private EntitySet<Fiscale> _Fiscales;
+		
+		private EntitySet<Oficina> _Oficinas;
+		
+		private EntitySet<Ubicacione> _Ubicaciones;
+		
+		private EntitySet<Prospecto> _Prospectos;
+		
+		public CiudadPai()
+		{
+			this._DetalleZonas = new EntitySet<DetalleZona>(new Action<DetalleZona>(this.attach_DetalleZonas), new Action<DetalleZona>(this.detach_DetalleZonas));
+			this._Fiscales = new EntitySet<Fiscale>(new Action<Fiscale>(this.attach_Fiscales), new Action<Fiscale>(this.detach_Fiscales));
+			this._Oficinas = new EntitySet<Oficina>(new Action<Oficina>(this.attach_Oficinas), new Action<Oficina>(this.detach_Oficinas));
+			this._Ubicaciones = new EntitySet<Ubicacione>(new Action<Ubicacione>(this.attach_Ubicaciones), new Action<Ubicacione>(this.detach_Ubicaciones));
+			this._Prospectos = new EntitySet<Prospecto>(new Action<Prospecto>(this.attach_Prospectos), new Action<Prospecto>(this.detach_Prospectos));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CiudadPaisId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int CiudadPaisId
+		{
+			get
+			{
+				return this._CiudadPaisId;
+			}
+			set
+			{
+				if ((this._CiudadPaisId != value))
+				{
+					this.SendPropertyChanging();
+					this._CiudadPaisId = value;
+					this.SendPropertyChanged("CiudadPaisId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nombre", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)]
+		public string Nombre
+		{
+			get
+			{
+				return this._Nombre;
+			}
+			set
+			{
+				if ((this._Nombre != value))
+				{
+					this.SendPropertyChanging();
+					this._Nombre = value;
+					this.SendPropertyChanged("Nombre");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="CiudadPai_DetalleZona", Storage="_DetalleZonas", ThisKey="CiudadPaisId", OtherKey="CiudadPaisId")]
+		public EntitySet<DetalleZona> DetalleZonas
+		{
+			get
+			{
+				return this._DetalleZonas;
+			}
+			set
+			{
+				this._DetalleZonas.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="CiudadPai_Fiscale", Storage="_Fiscales", ThisKey="CiudadPaisId", OtherKey="CiudadPaisId")]
+		public EntitySet<Fiscale> Fiscales
+		{
+			get
+			{
+				return this._Fiscales;
+			}
+			set
+			{
+				this._Fiscales.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="CiudadPai_Oficina", Storage="_Oficinas", ThisKey="CiudadPaisId", OtherKey="CiudadPaisId")]
+		public EntitySet<Oficina> Oficinas
+		{
+			get
+			{
+				return this._Oficinas;
+			}
+			set
+			{
+				this._Oficinas.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="CiudadPai_Ubicacione", Storage="_Ubicaciones", ThisKey="CiudadPaisId", OtherKey="CiudadPaisId")]
+		public EntitySet<Ubicacione> Ubicaciones
+		{
+			get
+			{
+				return this._Ubicaciones;
+			}
+			set
+			{
+				this._Ubicaciones.Assign(value);
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="CiudadPai_Prospecto", Storage="_Prospectos", ThisKey="CiudadPaisId", OtherKey="CiudadPaisId")]
+		public EntitySet<Prospecto> Prospectos
+		{
+			get
+			{
+				return this._Prospectos;
+			}
+			set
+			{
+				this._Prospectos.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_DetalleZonas(DetalleZona entity)
+		{
+			this.SendPropertyChanging();
+			entity.CiudadPai = this;
+		}
+		
+		private void detach_DetalleZonas(DetalleZona entity)
+		{
+			this.SendPropertyChanging();
+			entity.CiudadPai = null;
+		}
+		
+		private void attach_Fiscales(Fiscale entity)
+		{
+			this.SendPropertyChanging();
+			entity.CiudadPai = this;
+		}
+		
+		private void detach_Fiscales(Fiscale entity)
+		{
+			this.SendPropertyChanging();
+			entity.CiudadPai = null;
+		}
+		
+		private void attach_Oficinas(Oficina entity)
+		{
+			this.SendPropertyChanging();
+			entity.CiudadPai = this;
+		}
+		
+		private void detach_Oficinas(Oficina entity)
+		{
+			this.SendPropertyChanging();
+			entity.CiudadPai = null;
+		}
+		
+		private void attach_Ubicaciones(Ubicacione entity)
+		{
+			this.SendPropertyChanging();
+			entity.CiudadPai = this;
+		}
+		
+		private void detach_Ubicaciones(Ubicacione entity)
+		{
+			this.SendPropertyChanging();
+			entity.CiudadPai = null;
+		}
+		
+		private void attach_Prospectos(Prospecto entity)
+		{
+			this.SendPropertyChanging();
+			entity.CiudadPai = this;
+		}
+		
+		private void detach_Prospectos(Prospecto entity)
+		{
+			this.SendPropertyChanging();
+			entity.CiudadPai = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Contactos")]
+	public class Contacto : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _ContactosId;
+		
+		private string _Nombre;
+		
+		private string _Correo;
+		
+		private string _Telefono;
+		
+		private string _Extencion;
+		
+		private string _Puesto;
+		
+		private int _ProspectosId;
+		
+		private int _UsuariosId;
+		
+		private EntityRef<Prospecto> _Prospecto;
+		
+		private EntityRef<Usuario> _Usuario;
+		
+		public Contacto()
+		{
+			this._Prospecto = default(EntityRef<Prospecto>);
+			this._Usuario = default(EntityRef<Usuario>);
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ContactosId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int ContactosId
+		{
+			get
+			{
+				return this._ContactosId;
+			}
+			set
+			{
+				if ((this._ContactosId != value))
+				{
+					this.SendPropertyChanging();
+					this._ContactosId = value;
+					this.SendPropertyChanged("ContactosId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nombre", DbType="NVarChar(MAX)")]
+		public string Nombre
+		{
+			get
+			{
+				return this._Nombre;
+			}
+			set
+			{
+				if ((this._Nombre != value))
+				{
+					this.SendPropertyChanging();
+					this._Nombre = value;
+					this.SendPropertyChanged("Nombre");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Correo", DbType="NVarChar(MAX)")]
+		public string Correo
+		{
+			get
+			{
+				return this._Correo;
+			}
+			set
+			{
+				if ((this._Correo != value))
+				{
+					this.SendPropertyChanging();
+					this._Correo = value;
+					this.SendPropertyChanged("Correo");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Telefono", DbType="NVarChar(MAX)")]
+		public string Telefono
+		{
+			get
+			{
+				return this._Telefono;
+			}
+			set
+			{
+				if ((this._Telefono != value))
+				{
+					this.SendPropertyChanging();
+					this._Telefono = value;
+					this.SendPropertyChanged("Telefono");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Extencion", DbType="NVarChar(MAX)")]
+		public string Extencion
+		{
+			get
+			{
+				return this._Extencion;
+			}
+			set
+			{
+				if ((this._Extencion != value))
+				{
+					this.SendPropertyChanging();
+					this._Extencion = value;
+					this.SendPropertyChanged("Extencion");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Puesto", DbType="NVarChar(MAX)")]
+		public string Puesto
+		{
+			get
+			{
+				return this._Puesto;
+			}
+			set
+			{
+				if ((this._Puesto != value))
+				{
+					this.SendPropertyChanging();
+					this._Puesto = value;
+					this.SendPropertyChanged("Puesto");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProspectosId", DbType="Int NOT NULL")]
+		public int ProspectosId
+		{
+			get
+			{
+				return this._ProspectosId;
+			}
+			set
+			{
+				if ((this._ProspectosId != value))
+				{
+					if (this._Prospecto.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._ProspectosId = value;
+					this.SendPropertyChanged("ProspectosId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UsuariosId", DbType="Int NOT NULL")]
+		public int UsuariosId
+		{
+			get
+			{
+				return this._UsuariosId;
+			}
+			set
+			{
+				if ((this._UsuariosId != value))
+				{
+					if (this._Usuario.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._UsuariosId = value;
+					this.SendPropertyChanged("UsuariosId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Prospecto_Contacto", Storage="_Prospecto", ThisKey="ProspectosId", OtherKey="ProspectosId", IsForeignKey=true)]
+		public Prospecto Prospecto
+		{
+			get
+			{
+				return this._Prospecto.Entity;
+			}
+			set
+			{
+				Prospecto previousValue = this._Prospecto.Entity;
+				if (((previousValue != value) 
+							|| (this._Prospecto.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Prospecto.Entity = null;
+						previousValue.Contactos.Remove(this);
+					}
+					this._Prospecto.Entity = value;
+					if ((value != null))
+					{
+						value.Contactos.Add(this);
+						this._ProspectosId = value.ProspectosId;
+					}
+					else
+					{
+						this._ProspectosId = default(int);
+					}
+					this.SendPropertyChanged("Prospecto");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Usuario_Contacto", Storage="_Usuario", ThisKey="UsuariosId", OtherKey="UsuariosId", IsForeignKey=true)]
+		public Usuario Usuario
+		{
+			get
+			{
+				return this._Usuario.Entity;
+			}
+			set
+			{
+				Usuario previousValue = this._Usuario.Entity;
+				if (((previousValue != value) 
+							|| (this._Usuario.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Usuario.Entity = null;
+						previousValue.Contactos.Remove(this);
+					}
+					this._Usuario.Entity = value;
+					if ((value != null))
+					{
+						value.Contactos.Add(this);
+						this._UsuariosId = value.UsuariosId;
+					}
+					else
+					{
+						this._UsuariosId = default(int);
+					}
+					this.SendPropertyChanged("Usuario");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Departamentos")]
+	public class Departamento : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _DepartamentosId;
+		
+		private string _Nombre;
+		
+		private EntitySet<Empleado> _Empleados;
+		
+		public Departamento()
+		{
+			this._Empleados = new EntitySet<Empleado>(new Action<Empleado>(this.attach_Empleados), new Action<Empleado>(this.detach_Empleados));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DepartamentosId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int DepartamentosId
+		{
+			get
+			{
+				return this._DepartamentosId;
+			}
+			set
+			{
+				if ((this._DepartamentosId != value))
+				{
+					this.SendPropertyChanging();
+					this._DepartamentosId = value;
+					this.SendPropertyChanged("DepartamentosId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nombre", DbType="NVarChar(MAX)")]
+		public string Nombre
+		{
+			get
+			{
+				return this._Nombre;
+			}
+			set
+			{
+				if ((this._Nombre != value))
+				{
+					this.SendPropertyChanging();
+					this._Nombre = value;
+					this.SendPropertyChanged("Nombre");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Departamento_Empleado", Storage="_Empleados", ThisKey="DepartamentosId", OtherKey="DepartamentosId")]
+		public EntitySet<Empleado> Empleados
+		{
+			get
+			{
+				return this._Empleados;
+			}
+			set
+			{
+				this._Empleados.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Empleados(Empleado entity)
+		{
+			this.SendPropertyChanging();
+			entity.Departamento = this;
+		}
+		
+		private void detach_Empleados(Empleado entity)
+		{
+			this.SendPropertyChanging();
+			entity.Departamento = null;
+		}
+	}
+	
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.DetalleRegiones")]
 	public partial class DetalleRegione : INotifyPropertyChanging, INotifyPropertyChanged
 	{
@@ -983,6 +1783,318 @@ namespace CRMBussines
 		{
 			this.SendPropertyChanging();
 			entity.Empleado = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.EstatusAgenda")]
+	public class EstatusAgenda : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _EstatusAgendaId;
+		
+		private string _Descripcion;
+		
+		private EntitySet<Agenda> _Agendas;
+		
+		public EstatusAgenda()
+		{
+			this._Agendas = new EntitySet<Agenda>(new Action<Agenda>(this.attach_Agendas), new Action<Agenda>(this.detach_Agendas));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EstatusAgendaId", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int EstatusAgendaId
+		{
+			get
+			{
+				return this._EstatusAgendaId;
+			}
+			set
+			{
+				if ((this._EstatusAgendaId != value))
+				{
+					this.SendPropertyChanging();
+					this._EstatusAgendaId = value;
+					this.SendPropertyChanged("EstatusAgendaId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Descripcion", DbType="NVarChar(MAX)")]
+		public string Descripcion
+		{
+			get
+			{
+				return this._Descripcion;
+			}
+			set
+			{
+				if ((this._Descripcion != value))
+				{
+					this.SendPropertyChanging();
+					this._Descripcion = value;
+					this.SendPropertyChanged("Descripcion");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="EstatusAgenda_Agenda", Storage="_Agendas", ThisKey="EstatusAgendaId", OtherKey="EstatusAgendaId")]
+		public EntitySet<Agenda> Agendas
+		{
+			get
+			{
+				return this._Agendas;
+			}
+			set
+			{
+				this._Agendas.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Agendas(Agenda entity)
+		{
+			this.SendPropertyChanging();
+			entity.EstatusAgenda = this;
+		}
+		
+		private void detach_Agendas(Agenda entity)
+		{
+			this.SendPropertyChanging();
+			entity.EstatusAgenda = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.HistoriaAgendas")]
+	public class HistoriaAgenda : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _HistoriaAgendasId;
+		
+		private int _AgendasId;
+		
+		private System.DateTime _Fecha;
+		
+		private int _UsuariosId;
+		
+		private string _Comentario;
+		
+		private EntityRef<Agenda> _Agenda;
+		
+		private EntityRef<Usuario> _Usuario;
+		
+		public HistoriaAgenda()
+		{
+			this._Agenda = default(EntityRef<Agenda>);
+			this._Usuario = default(EntityRef<Usuario>);
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HistoriaAgendasId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int HistoriaAgendasId
+		{
+			get
+			{
+				return this._HistoriaAgendasId;
+			}
+			set
+			{
+				if ((this._HistoriaAgendasId != value))
+				{
+					this.SendPropertyChanging();
+					this._HistoriaAgendasId = value;
+					this.SendPropertyChanged("HistoriaAgendasId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AgendasId", DbType="Int NOT NULL")]
+		public int AgendasId
+		{
+			get
+			{
+				return this._AgendasId;
+			}
+			set
+			{
+				if ((this._AgendasId != value))
+				{
+					if (this._Agenda.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._AgendasId = value;
+					this.SendPropertyChanged("AgendasId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Fecha", DbType="DateTime NOT NULL")]
+		public System.DateTime Fecha
+		{
+			get
+			{
+				return this._Fecha;
+			}
+			set
+			{
+				if ((this._Fecha != value))
+				{
+					this.SendPropertyChanging();
+					this._Fecha = value;
+					this.SendPropertyChanged("Fecha");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UsuariosId", DbType="Int NOT NULL")]
+		public int UsuariosId
+		{
+			get
+			{
+				return this._UsuariosId;
+			}
+			set
+			{
+				if ((this._UsuariosId != value))
+				{
+					if (this._Usuario.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._UsuariosId = value;
+					this.SendPropertyChanged("UsuariosId");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Comentario", DbType="VarChar(MAX)")]
+		public string Comentario
+		{
+			get
+			{
+				return this._Comentario;
+			}
+			set
+			{
+				if ((this._Comentario != value))
+				{
+					this.SendPropertyChanging();
+					this._Comentario = value;
+					this.SendPropertyChanged("Comentario");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Agenda_HistoriaAgenda", Storage="_Agenda", ThisKey="AgendasId", OtherKey="AgendasId", IsForeignKey=true)]
+		public Agenda Agenda
+		{
+			get
+			{
+				return this._Agenda.Entity;
+			}
+			set
+			{
+				Agenda previousValue = this._Agenda.Entity;
+				if (((previousValue != value) 
+							|| (this._Agenda.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Agenda.Entity = null;
+						previousValue.HistoriaAgendas.Remove(this);
+					}
+					this._Agenda.Entity = value;
+					if ((value != null))
+					{
+						value.HistoriaAgendas.Add(this);
+						this._AgendasId = value.AgendasId;
+					}
+					else
+					{
+						this._AgendasId = default(int);
+					}
+					this.SendPropertyChanged("Agenda");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Usuario_HistoriaAgenda", Storage="_Usuario", ThisKey="UsuariosId", OtherKey="UsuariosId", IsForeignKey=true)]
+		public Usuario Usuario
+		{
+			get
+			{
+				return this._Usuario.Entity;
+			}
+			set
+			{
+				Usuario previousValue = this._Usuario.Entity;
+				if (((previousValue != value) 
+							|| (this._Usuario.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Usuario.Entity = null;
+						previousValue.HistoriaAgendas.Remove(this);
+					}
+					this._Usuario.Entity = value;
+					if ((value != null))
+					{
+						value.HistoriaAgendas.Add(this);
+						this._UsuariosId = value.UsuariosId;
+					}
+					else
+					{
+						this._UsuariosId = default(int);
+					}
+					this.SendPropertyChanged("Usuario");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
 		}
 	}
 }
