@@ -9,12 +9,11 @@ namespace SqlServerSustituto
     public class Sesion
     {
         // Tipos de paquete y de token de TDS (MS-TDS 2.2)
-        const byte Lote = 0x01, Rpc = 0x03, Tabular = 0x04, Atencion = 0x06, Transaccion = 0x0E, Login = 0x10, PreLogin = 0x12;
+        const byte Lote = 0x01, Rpc = 0x03, Tabular = 0x04, Transaccion = 0x0E, Login = 0x10, PreLogin = 0x12;
         const byte TkColMetadata = 0x81, TkError = 0xAA, TkLoginAck = 0xAD, TkReturnValue = 0xAC, TkReturnStatus = 0x79,
             TkRow = 0xD1, TkEnvChange = 0xE3, TkDone = 0xFD, TkDoneProc = 0xFE, TkDoneInProc = 0xFF;
-        const byte IntN = 0x26, BitN = 0x68, DateTimeN = 0x6F, NVarChar = 0xE7, NChar = 0xEF, VarChar = 0xA7, Char = 0xAF,
-            NText = 0x63, Text = 0x23;
-        const ushort DoneMas = 0x01, DoneError = 0x02, DoneCuenta = 0x10, DoneAtencion = 0x20;
+        const byte IntN = 0x26, BitN = 0x68, DateTimeN = 0x6F, NVarChar = 0xE7, NChar = 0xEF, VarChar = 0xA7;
+        const ushort DoneMas = 0x01, DoneError = 0x02, DoneCuenta = 0x10;
         static readonly byte[] Intercalacion = { 0x09, 0x04, 0xD0, 0x00, 0x34 }; // SQL_Latin1_General_CP1_CI_AS
         static readonly DateTime Base1900 = new DateTime(1900, 1, 1);
 
@@ -54,7 +53,6 @@ namespace SqlServerSustituto
                         case Lote: EjecutaLote(datos); break;
                         case Rpc: EjecutaRpc(datos); break;
                         case Transaccion: EjecutaTransaccion(datos); break;
-                        case Atencion: Done(TkDone, DoneAtencion, 0, 0); break;
                         default: throw new NotSupportedException($"Paquete TDS 0x{tipo:X2} no soportado");
                     }
                     Envia();
@@ -93,9 +91,6 @@ namespace SqlServerSustituto
                 if (!Lee(cuerpo))
                     return (0, null);
                 datos.Write(cuerpo);
-                // Una conexión reutilizada del pool pide reiniciar la sesión: se deshace lo pendiente
-                if ((cabecera[1] & 0x08) != 0 && _transaccion != null)
-                    TerminaTransaccion(false);
             } while (!fin);
             return (tipo, datos.ToArray());
         }
@@ -193,32 +188,17 @@ namespace SqlServerSustituto
             else if (peticion == 7 || peticion == 8) // TM_COMMIT_XACT / TM_ROLLBACK_XACT
             {
                 BitConverter.GetBytes(_descriptor).CopyTo(descriptor, 1);
-                try
+                using (_transaccion)
                 {
-                    TerminaTransaccion(peticion == 7);
+                    if (peticion == 7)
+                        _transaccion.Commit();
+                    else
+                        _transaccion.Rollback();
                 }
-                catch (PostgresException e)
-                {
-                    Error(e);
-                    Done(TkDone, DoneError, 0, 0);
-                    return;
-                }
+                _transaccion = null;
                 EnvChange(peticion == 7 ? (byte)9 : (byte)10, new byte[] { 0 }, descriptor);
             }
             Done(TkDone, 0, 0, 0);
-        }
-
-        void TerminaTransaccion(bool confirma)
-        {
-            var tx = _transaccion;
-            _transaccion = null;
-            using (tx)
-            {
-                if (confirma)
-                    tx.Commit();
-                else
-                    tx.Rollback();
-            }
         }
 
         #endregion
@@ -288,38 +268,31 @@ namespace SqlServerSustituto
             switch (tipo)
             {
                 case IntN:
-                case BitN:
                 case DateTimeN:
                 {
-                    pos++;
+                    int ancho = d[pos++];
                     int largo = d[pos++];
                     object valor = DBNull.Value;
                     if (largo > 0 && tipo == IntN)
                         valor = largo == 8 ? BitConverter.ToInt64(d, pos) : largo == 4 ? BitConverter.ToInt32(d, pos)
                             : largo == 2 ? (object)BitConverter.ToInt16(d, pos) : (short)d[pos];
-                    else if (largo > 0 && tipo == BitN)
-                        valor = d[pos] != 0;
                     else if (largo > 0)
                         valor = DeDateTime(BitConverter.ToInt32(d, pos), BitConverter.ToUInt32(d, pos + 4));
                     pos += largo;
-                    var npg = tipo == BitN ? NpgsqlDbType.Boolean : tipo == DateTimeN ? NpgsqlDbType.Timestamp
-                        : largo == 8 ? NpgsqlDbType.Bigint : largo == 4 || largo == 0 ? NpgsqlDbType.Integer : NpgsqlDbType.Smallint;
+                    var npg = tipo == DateTimeN ? NpgsqlDbType.Timestamp
+                        : ancho == 8 ? NpgsqlDbType.Bigint : ancho == 4 ? NpgsqlDbType.Integer : NpgsqlDbType.Smallint;
                     return new NpgsqlParameter { NpgsqlDbType = npg, Value = valor };
                 }
                 case NVarChar:
                 case NChar:
                 case VarChar:
-                case Char:
-                case NText:
-                case Text:
                 {
-                    bool texto = tipo == NText || tipo == Text;
-                    int maximo = texto ? BitConverter.ToInt32(d, pos) : BitConverter.ToUInt16(d, pos);
-                    pos += (texto ? 4 : 2) + 5;
+                    int maximo = BitConverter.ToUInt16(d, pos);
+                    pos += 2 + 5;
                     byte[] bytes = null;
-                    if (maximo == 0xFFFF && !texto)
+                    if (maximo == 0xFFFF)
                     {
-                        // PLP: largo total de 8 bytes, trozos con largo de 4 bytes y un trozo 0 al final
+                        // (max) como PLP: largo total de 8 bytes, trozos con largo de 4 bytes y un trozo 0 al final
                         ulong total = BitConverter.ToUInt64(d, pos);
                         pos += 8;
                         if (total != ulong.MaxValue)
@@ -333,19 +306,19 @@ namespace SqlServerSustituto
                     }
                     else
                     {
-                        int largo = texto ? BitConverter.ToInt32(d, pos) : BitConverter.ToUInt16(d, pos);
-                        pos += texto ? 4 : 2;
-                        if (largo != (texto ? -1 : 0xFFFF))
+                        int largo = BitConverter.ToUInt16(d, pos);
+                        pos += 2;
+                        if (largo != 0xFFFF)
                         {
                             bytes = d[pos..(pos + largo)];
                             pos += largo;
                         }
                     }
-                    bool unicode = tipo == NVarChar || tipo == NChar || tipo == NText;
                     return new NpgsqlParameter
                     {
-                        NpgsqlDbType = tipo == NChar || tipo == Char ? NpgsqlDbType.Char : NpgsqlDbType.Text,
-                        Value = bytes == null ? DBNull.Value : (unicode ? Encoding.Unicode : Encoding.Latin1).GetString(bytes)
+                        // nchar como bpchar, que compara sin los blancos de la derecha, igual que SQL Server
+                        NpgsqlDbType = tipo == NChar ? NpgsqlDbType.Char : NpgsqlDbType.Text,
+                        Value = bytes == null ? DBNull.Value : (tipo == VarChar ? Encoding.Latin1 : Encoding.Unicode).GetString(bytes)
                     };
                 }
                 default:

@@ -26,7 +26,6 @@ namespace SqlServerSustituto
         {
             public Sentencia Sentencia = new Sentencia();
             public bool EnProcedimiento;
-            public string Limite;
         }
 
         /// <summary>
@@ -69,8 +68,6 @@ namespace SqlServerSustituto
                     texto = Exec(s, ini + 1, ctx);
                 else
                     texto = Trad(s, ini, s.Count, ctx);
-                if (ctx.Limite != null)
-                    texto = texto.TrimEnd() + " LIMIT " + ctx.Limite;
                 ctx.Sentencia.Texto = texto.Trim();
                 string verbo = s[ini].Texto.ToUpperInvariant();
                 ctx.Sentencia.Comando = verbo == "SELECT" ? (ushort)0xC1 : verbo == "INSERT" ? (ushort)0xC3
@@ -181,9 +178,7 @@ namespace SqlServerSustituto
 
         static readonly Dictionary<string, string> Tipos = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
-            ["INT"] = "int", ["BIGINT"] = "bigint", ["SMALLINT"] = "smallint", ["TINYINT"] = "smallint",
-            ["BIT"] = "boolean", ["DATETIME"] = "timestamp(3)", ["NTEXT"] = "text", ["TEXT"] = "text",
-            ["NVARCHAR"] = "varchar", ["VARCHAR"] = "varchar", ["NCHAR"] = "char", ["CHAR"] = "char"
+            ["INT"] = "int", ["DATETIME"] = "timestamp(3)", ["NVARCHAR"] = "varchar", ["VARCHAR"] = "varchar", ["NCHAR"] = "char"
         };
 
         /// <summary>Traduce el tipo que empieza en i; deja i después del tipo.</summary>
@@ -206,7 +201,6 @@ namespace SqlServerSustituto
         static string Trad(List<Tok> t, int ini, int fin, Contexto ctx)
         {
             var sb = new StringBuilder();
-            int nivel = 0;
             for (int i = ini; i < fin; i++)
             {
                 Tok k = t[i];
@@ -232,8 +226,6 @@ namespace SqlServerSustituto
                     case Clase.Palabra:
                         break;
                     default:
-                        if (k.Es("(")) nivel++;
-                        if (k.Es(")")) nivel--;
                         sb.Append(k.Texto);
                         continue;
                 }
@@ -264,21 +256,13 @@ namespace SqlServerSustituto
                 }
                 else if (funcion && k.Es("DATEPART"))
                 {
+                    // DATEPART(dw, x): SQL Server, con DATEFIRST 7, cuenta el domingo como 1
                     int cierre = Cierre(t, abre);
                     var p = Partes(t, abre + 1, cierre);
-                    string parte = t[Siguiente(t, p[0].Item1)].Texto.ToLowerInvariant();
-                    string expr = Trad(t, p[1].Item1, p[1].Item2, ctx);
-                    // SQL Server, con DATEFIRST 7, cuenta el domingo como 1
-                    sb.Append(parte == "dw" || parte == "weekday"
-                        ? $"(CAST(EXTRACT(DOW FROM {expr}) AS int) + 1)"
-                        : $"CAST(EXTRACT({parte} FROM {expr}) AS int)");
+                    if (!t[Siguiente(t, p[0].Item1)].Es("dw"))
+                        throw new NotSupportedException("DATEPART sólo con dw");
+                    sb.Append($"(CAST(EXTRACT(DOW FROM {Trad(t, p[1].Item1, p[1].Item2, ctx)}) AS int) + 1)");
                     i = cierre;
-                }
-                else if (k.Es("TOP") && nivel == 0)
-                {
-                    int j = funcion ? abre + 1 : abre;
-                    ctx.Limite = t[Siguiente(t, j)].Texto;
-                    i = funcion ? Cierre(t, abre) : abre;
                 }
                 else
                     sb.Append(k.Texto);
