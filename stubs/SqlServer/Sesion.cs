@@ -1,4 +1,4 @@
-// Una conexión TDS de un cliente (SqlClient), con su propia sesión de PostgreSQL.
+// Sustituto de SQL Server (ver Program.cs): una conexión TDS de un cliente (SqlClient), con su propia sesión de PostgreSQL.
 using System.Net.Sockets;
 using System.Text;
 using Npgsql;

@@ -1,4 +1,4 @@
-// Traducción del T-SQL que generan LINQ to SQL y el esquema a PostgreSQL (sólo las formas que usan).
+// Sustituto de SQL Server (ver Program.cs): traducción del T-SQL que generan LINQ to SQL y el esquema a PostgreSQL (sólo las formas que usan).
 using System.Text;
 using System.Text.RegularExpressions;
 

@@ -362,9 +362,10 @@ namespace CRMBussines.Tests
                 UsuariosIdAsignado = asignado.UsuariosId, UsuariosIdHecho = agenda.UsuariosId, ProspectosId = prospecto.ProspectosId, Asunto = "Visita",
                 Fecha = new DateTime(2026, 12, 14), Hora = new DateTime(2026, 12, 14, 9, 30, 0), HoraCita = "09", MinutosCita = "30", Comentarios = "Primera visita"
             };
-            Agenda reagendada = nueva(), cancelada = nueva();
+            Agenda reagendada = nueva(), cancelada = nueva(), pendiente = nueva();
             crm.AgregarCita(reagendada);
             crm.AgregarCita(cancelada);
+            crm.AgregarCita(pendiente);
             Assert.Equal(1, crm.ObtenCita(cancelada.AgendasId).EstatusAgendaId);
 
             crm.CancelaCita(cancelada.AgendasId, "Sin presupuesto");
@@ -384,8 +385,9 @@ namespace CRMBussines.Tests
             Assert.Equal(new[] { "Primera visita", "Reasignación de cita: Pidio cambio" }, r.HistoriaAgendas.OrderBy(h => h.HistoriaAgendasId).Select(h => h.Comentario));
             Assert.All(r.HistoriaAgendas, h => Assert.Equal(agenda.UsuariosId, h.UsuariosId));
 
-            var cita = crm.ObtenCitasXUsuario(asignado.UsuariosId).Single();
-            Assert.Equal(reagendada.AgendasId, cita.AgendasId);
+            var citas = crm.ObtenCitasXUsuario(asignado.UsuariosId).OrderBy(x => x.AgendasId).ToList();
+            Assert.Equal(new[] { reagendada.AgendasId, pendiente.AgendasId }, citas.Select(x => x.AgendasId));
+            var cita = citas[0];
             Assert.Equal(DayOfWeek.Friday, cita.Dia);
             Assert.Equal("10:45", cita.Horas);
             Assert.Equal(asignado.Nombre, cita.UsuarioAsignado.Trim());
