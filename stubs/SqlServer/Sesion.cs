@@ -222,7 +222,7 @@ namespace SqlServerSustituto
             if (largoNombre != 0xFFFF || procedimiento != 10)
                 throw new NotSupportedException("Sólo se admite RPC sp_executesql");
             var parametros = new Dictionary<string, NpgsqlParameter>(StringComparer.OrdinalIgnoreCase);
-            var salida = new List<(int, string, NpgsqlParameter)>();
+            var salida = new List<(int, string)>();
             string sql = null;
             for (int ordinal = 0; pos < datos.Length; ordinal++)
             {
@@ -237,14 +237,14 @@ namespace SqlServerSustituto
                     p.ParameterName = nombre.TrimStart('@');
                     parametros[p.ParameterName] = p;
                     if ((estado & 0x01) != 0)
-                        salida.Add((ordinal, nombre, p));
+                        salida.Add((ordinal, nombre));
                 }
             }
             bool bien = Ejecuta(sql, parametros, TkDoneInProc);
             _w.Write(TkReturnStatus);
             _w.Write(0);
             if (bien)
-                foreach (var (ordinal, nombre, p) in salida)
+                foreach (var (ordinal, nombre) in salida)
                 {
                     // El único parámetro de salida que envía LINQ to SQL es @RETURN_VALUE, que vale 0
                     _w.Write(TkReturnValue);
@@ -389,12 +389,13 @@ namespace SqlServerSustituto
             for (int i = 0; i < lector.FieldCount; i++)
             {
                 Type tipo = lector.GetFieldType(i);
+                int ancho = AnchoEntero(tipo);
                 _w.Write(0); // UserType
                 _w.Write((ushort)0x0001); // admite NULL
-                if (tipo == typeof(int) || tipo == typeof(long) || tipo == typeof(short))
+                if (ancho > 0)
                 {
                     _w.Write(IntN);
-                    _w.Write((byte)(tipo == typeof(long) ? 8 : tipo == typeof(int) ? 4 : 2));
+                    _w.Write((byte)ancho);
                 }
                 else if (tipo == typeof(DateTime))
                 {
@@ -423,12 +424,13 @@ namespace SqlServerSustituto
             {
                 Type tipo = lector.GetFieldType(i);
                 bool nulo = lector.IsDBNull(i);
-                if (tipo == typeof(int) || tipo == typeof(long) || tipo == typeof(short))
+                int ancho = AnchoEntero(tipo);
+                if (ancho > 0)
                 {
-                    _w.Write((byte)(nulo ? 0 : tipo == typeof(long) ? 8 : tipo == typeof(int) ? 4 : 2));
+                    _w.Write((byte)(nulo ? 0 : ancho));
                     if (nulo) continue;
-                    if (tipo == typeof(long)) _w.Write(lector.GetInt64(i));
-                    else if (tipo == typeof(int)) _w.Write(lector.GetInt32(i));
+                    if (ancho == 8) _w.Write(lector.GetInt64(i));
+                    else if (ancho == 4) _w.Write(lector.GetInt32(i));
                     else _w.Write(lector.GetInt16(i));
                 }
                 else if (tipo == typeof(DateTime))
@@ -459,6 +461,9 @@ namespace SqlServerSustituto
                 }
             }
         }
+
+        // Ancho INTN de una columna entera de PostgreSQL; 0 si no es entera
+        static int AnchoEntero(Type tipo) => tipo == typeof(long) ? 8 : tipo == typeof(int) ? 4 : tipo == typeof(short) ? 2 : 0;
 
         // datetime de SQL Server: días desde 1900-01-01 y trescientosavos de segundo, leídos como SqlDateTime (al milisegundo)
         static DateTime DeDateTime(int dias, uint tics) =>
