@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Arranca PostgreSQL y, en segundo plano, el sustituto de SQL Server (stubs/SqlServer) con una base nueva;
-# termina cuando el sustituto ya escucha. Uno anterior se detiene antes. Bitácora: /tmp/sqlserver-sustituto.log
+# termina cuando el sustituto ya escucha. Uno anterior, el del pid guardado, se detiene antes.
+# Bitácora: /tmp/sqlserver-sustituto.log; pid: /tmp/sqlserver-sustituto.pid
 set -euo pipefail
 cd "$(dirname "$0")"
 pg_ctlcluster 15 main status >/dev/null 2>&1 || pg_ctlcluster 15 main start
@@ -9,9 +10,17 @@ if ! runuser -u postgres -- psql -tAc "SELECT 1 FROM pg_roles WHERE rolname = '$
     runuser -u postgres -- createuser --superuser "$usuario"
 fi
 dotnet build -c Release -v q -nologo
-pkill -f 'net10.0/SqlServer.dll' || true
 bitacora=/tmp/sqlserver-sustituto.log
+pidfile=/tmp/sqlserver-sustituto.pid
+if [ -f "$pidfile" ]; then
+    anterior=$(cat "$pidfile")
+    if kill "$anterior" 2>/dev/null; then
+        for _ in $(seq 50); do kill -0 "$anterior" 2>/dev/null || break; sleep 0.2; done
+    fi
+    rm -f "$pidfile"
+fi
 nohup dotnet bin/Release/net10.0/SqlServer.dll >"$bitacora" 2>&1 &
+echo $! >"$pidfile"
 for _ in $(seq 60); do
     grep -q escuchando "$bitacora" && { cat "$bitacora"; exit 0; }
     sleep 1
