@@ -15,6 +15,7 @@ namespace SqlServerSustituto
         const byte IntN = 0x26, BitN = 0x68, DateTimeN = 0x6F, NVarChar = 0xE7, NChar = 0xEF, VarChar = 0xA7;
         const ushort DoneMas = 0x01, DoneError = 0x02, DoneCuenta = 0x10;
         static readonly byte[] Intercalacion = { 0x09, 0x04, 0xD0, 0x00, 0x34 }; // SQL_Latin1_General_CP1_CI_AS
+        static readonly Encoding PaginaIntercalacion = CodePagesEncodingProvider.Instance.GetEncoding(1252); // la de varchar en esa intercalación
         static readonly DateTime Base1900 = new DateTime(1900, 1, 1);
 
         readonly TcpClient _cliente;
@@ -318,7 +319,7 @@ namespace SqlServerSustituto
                     {
                         // nchar como bpchar, que compara sin los blancos de la derecha, igual que SQL Server
                         NpgsqlDbType = tipo == NChar ? NpgsqlDbType.Char : NpgsqlDbType.Text,
-                        Value = bytes == null ? DBNull.Value : (tipo == VarChar ? Encoding.Latin1 : Encoding.Unicode).GetString(bytes)
+                        Value = bytes == null ? DBNull.Value : (tipo == VarChar ? PaginaIntercalacion : Encoding.Unicode).GetString(bytes)
                     };
                 }
                 default:

@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Arranca PostgreSQL y, en segundo plano, el sustituto de SQL Server (stubs/SqlServer) con una base nueva;
-# termina cuando el sustituto ya escucha. Uno anterior, el del pid guardado, se detiene antes.
+# termina cuando el sustituto ya escucha. Uno anterior, el del pid guardado si aún es el sustituto, se detiene antes.
 # Bitácora: /tmp/sqlserver-sustituto.log; pid: /tmp/sqlserver-sustituto.pid
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -14,7 +14,7 @@ bitacora=/tmp/sqlserver-sustituto.log
 pidfile=/tmp/sqlserver-sustituto.pid
 if [ -f "$pidfile" ]; then
     anterior=$(cat "$pidfile")
-    if kill "$anterior" 2>/dev/null; then
+    if grep -qs SqlServer.dll "/proc/$anterior/cmdline" && kill "$anterior" 2>/dev/null; then
         for _ in $(seq 50); do kill -0 "$anterior" 2>/dev/null || break; sleep 0.2; done
     fi
     rm -f "$pidfile"

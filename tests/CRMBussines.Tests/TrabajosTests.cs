@@ -359,7 +359,7 @@ namespace CRMBussines.Tests
             var prospecto = NuevoProspecto(agenda);
             Func<Agenda> nueva = () => new Agenda
             {
-                UsuariosIdAsignado = asignado.UsuariosId, UsuariosIdHecho = agenda.UsuariosId, ProspectosId = prospecto.ProspectosId, Asunto = "Visita",
+                UsuariosIdAsignado = asignado.UsuariosId, UsuariosIdHecho = agenda.UsuariosId, ProspectosId = prospecto.ProspectosId, Asunto = "Visita — “inicial”",
                 Fecha = new DateTime(2026, 12, 14), Hora = new DateTime(2026, 12, 14, 9, 30, 0), HoraCita = "09", MinutosCita = "30", Comentarios = "Primera visita"
             };
             Agenda reagendada = nueva(), cancelada = nueva(), pendiente = nueva();
@@ -378,6 +378,7 @@ namespace CRMBussines.Tests
 
             var c = crm.ObtenCita(cancelada.AgendasId);
             Assert.Equal(2, c.EstatusAgendaId);
+            Assert.Equal("Visita — “inicial”", c.Asunto);
             Assert.Equal(new[] { "Primera visita", "Sin presupuesto" }, c.HistoriaAgendas.OrderBy(h => h.HistoriaAgendasId).Select(h => h.Comentario));
             var r = crm.ObtenCita(reagendada.AgendasId);
             Assert.Equal(3, r.EstatusAgendaId);
