@@ -5,7 +5,7 @@
 // Ajustes (variables de entorno):
 //   TDS_PUERTO   puerto en 127.0.0.1 (1433)
 //   PG_CONEXION  conexión a PostgreSQL para crear la base (Host=/var/run/postgresql;Database=postgres)
-//   ESQUEMA      archivo T-SQL del esquema (002_CRMBussines/sql/CRM_ZENREVIO.sql, buscado hacia arriba)
+//   ESQUEMA      archivo T-SQL del esquema (sql/CRM_ZENREVIO.sql, buscado hacia arriba)
 using System.Net;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
@@ -63,11 +63,11 @@ namespace SqlServerSustituto
         {
             for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
             {
-                string ruta = Path.Combine(dir.FullName, "002_CRMBussines", "sql", "CRM_ZENREVIO.sql");
+                string ruta = Path.Combine(dir.FullName, "sql", "CRM_ZENREVIO.sql");
                 if (File.Exists(ruta))
                     return ruta;
             }
-            throw new FileNotFoundException("No se encontró 002_CRMBussines/sql/CRM_ZENREVIO.sql; use ESQUEMA");
+            throw new FileNotFoundException("No se encontró sql/CRM_ZENREVIO.sql; use ESQUEMA");
         }
     }
 }
