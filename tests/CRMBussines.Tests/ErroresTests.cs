@@ -8,7 +8,7 @@ using static CRMBussines.Tests.Ayudante;
 namespace CRMBussines.Tests
 {
     /// <summary>
-    /// Errores y reglas de la base en que descansan los trabajos.
+    /// Errores y reglas de la base en que descansan las operaciones de CrmBussines.
     /// </summary>
     public class ErroresTests
     {

@@ -8,9 +8,9 @@ using static CRMBussines.Tests.Ayudante;
 namespace CRMBussines.Tests
 {
     /// <summary>
-    /// Una prueba por trabajo de CrmBussines, contra el sustituto de SQL Server.
+    /// Una prueba por cada grupo de operaciones de CrmBussines, contra el sustituto de SQL Server.
     /// </summary>
-    public class TrabajosTests
+    public class CrmBussinesTests
     {
         [Fact]
         public void Regiones()
